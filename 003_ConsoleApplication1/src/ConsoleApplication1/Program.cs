@@ -6,7 +6,7 @@ namespace ConsoleApplication1
     {
         static void Main(string[] args)
         {
-            GetGpsData.Class1 B = new GetGpsData.Class1();
+            GetGpsData.GpsDataFetcher B = new GetGpsData.GpsDataFetcher();
             string strAPI=B.UserLogin();
 
             Console.WriteLine(strAPI);

@@ -16,6 +16,27 @@ namespace WindowsFormsApplication1.hello {
         }
     }
 
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GPSVhlPosRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string arg0;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string arg1;
+        
+        public GPSVhlPosRequestBody() {
+        }
+        
+        public GPSVhlPosRequestBody(string arg0, string arg1) {
+            this.arg0 = arg0;
+            this.arg1 = arg1;
+        }
+    }
+
     [System.ServiceModel.MessageContract(IsWrapped = false)]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -100,6 +121,40 @@ namespace WindowsFormsApplication1.hello {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GPSVhlInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GPSVhlInfoResponse", Namespace="http://service.webservice.tracking.example/", Order=0)]
+        public WindowsFormsApplication1.hello.GPSVhlInfoResponseBody Body;
+        
+        public GPSVhlInfoResponse() {
+        }
+        
+        public GPSVhlInfoResponse(WindowsFormsApplication1.hello.GPSVhlInfoResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GPSVhlInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+        
+        public GPSVhlInfoResponseBody() {
+        }
+        
+        public GPSVhlInfoResponseBody(string @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.ServiceModel.MessageContract(IsWrapped = false)]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UserLoginRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="UserLogin", Namespace="http://service.webservice.tracking.example/", Order=0)]
@@ -110,6 +165,31 @@ namespace WindowsFormsApplication1.hello {
         
         public UserLoginRequest(WindowsFormsApplication1.hello.UserLoginRequestBody Body) {
             this.Body = Body;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class UserLoginRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string arg0;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string arg1;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string arg2;
+        
+        public UserLoginRequestBody() {
+        }
+        
+        public UserLoginRequestBody(string arg0, string arg1, string arg2) {
+            this.arg0 = arg0;
+            this.arg1 = arg1;
+            this.arg2 = arg2;
         }
     }
 
