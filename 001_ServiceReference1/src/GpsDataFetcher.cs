@@ -14,15 +14,15 @@ namespace GetGpsData
         /// </summary>
         public string UserLogin()
         {
-            string str = client.UserLogin("admin", "YOUR_PASSWORD","v1.0");
+            string reply = client.UserLogin("admin", "YOUR_PASSWORD","v1.0");
 
             try
             {
-                JObject jco= (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(str);
-                string s = jco["errDesc"].ToString();
+                JObject json= (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(reply);
+                string s = json["errDesc"].ToString();
                 if (s == "登录成功")
                 {
-                    Key = jco["jqCode"].ToString();
+                    Key = json["jqCode"].ToString();
                 }
 
             }
@@ -34,15 +34,15 @@ namespace GetGpsData
             return Key;
         }
 
-        public string GPSVhlInfo(double lon, double lat, double rr)
+        public string GPSVhlInfo(double lon, double lat, double radius)
         {
             try
             {
-                if (!(lon < 0) && !(lat < 0) && !(rr < 0))
+                if (!(lon < 0) && !(lat < 0) && !(radius < 0))
                 {
                     UserLogin();
 
-                    return client.GPSVhlInfo(lon, lat, rr, Key);
+                    return client.GPSVhlInfo(lon, lat, radius, Key);
                 }
                 else
                 {
@@ -57,10 +57,10 @@ namespace GetGpsData
 
         }
 
-        public string GPSVhlPos(string s1)
+        public string GPSVhlPos(string vehicle)
         {
             UserLogin();
-            return client.GPSVhlPos(s1, Key);
+            return client.GPSVhlPos(vehicle, Key);
         }
     }
 }

@@ -6,8 +6,8 @@ namespace ConsoleApplication1
     {
         static void Main(string[] args)
         {
-            GetGpsData.GpsDataFetcher B = new GetGpsData.GpsDataFetcher();
-            string strAPI=B.UserLogin();
+            GetGpsData.GpsDataFetcher fetcher = new GetGpsData.GpsDataFetcher();
+            string strAPI=fetcher.UserLogin();
 
             Console.WriteLine(strAPI);
         }
