@@ -18,9 +18,8 @@ namespace GetGpsData
 
             try
             {
-                JObject json= (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(reply);
-                string s = json["errDesc"].ToString();
-                if (s == "登录成功")
+                JObject json= (JObject)JsonConvert.DeserializeObject(reply);
+                if (json["errDesc"].ToString() == "登录成功")
                 {
                     Key = json["jqCode"].ToString();
                 }

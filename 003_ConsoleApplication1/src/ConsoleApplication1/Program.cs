@@ -7,9 +7,8 @@ namespace ConsoleApplication1
         static void Main(string[] args)
         {
             GetGpsData.GpsDataFetcher fetcher = new GetGpsData.GpsDataFetcher();
-            string strAPI=fetcher.UserLogin();
 
-            Console.WriteLine(strAPI);
+            Console.WriteLine(fetcher.UserLogin());
         }
     }
 }
