@@ -11,11 +11,11 @@ namespace Tests
         public readonly Stubs.GpsWebService Service = new Stubs.GpsWebService("http://localhost:8089/GpsWebService/", "admin", "YOUR_PASSWORD");
     }
 
-    public class GpsJobsTests : IClassFixture<StandIn>
+    public class GpsClientTests : IClassFixture<StandIn>
     {
         readonly StandIn standIn;
 
-        public GpsJobsTests(StandIn standIn)
+        public GpsClientTests(StandIn standIn)
         {
             this.standIn = standIn;
         }
